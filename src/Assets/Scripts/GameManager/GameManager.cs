@@ -23,7 +23,8 @@ public class GameManager : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 
-
+		//a level reached from a finish or a pause runs again
+		Time.timeScale = 1;
 		GameObject adds = new GameObject ("ads");
 		adds.AddComponent <gecis>(); 
 	

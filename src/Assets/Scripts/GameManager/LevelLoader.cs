@@ -6,7 +6,7 @@ public class LevelLoader : MonoBehaviour {
 	
 	// Use this for initialization
 	void Start () {
-		
+		Time.timeScale = 1;
 		// disable loading screen wiev
 		loading = GameObject.FindGameObjectWithTag ("loading");
 		loading.SetActive (false);
