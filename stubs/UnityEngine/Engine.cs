@@ -28,8 +28,6 @@ namespace UnityEngine
 			builds.Add(build);
 		}
 
-		internal static int IndexOf(string name) => names.IndexOf(name);
-
 		internal static string NameOf(int index) => names.ElementAtOrDefault(index);
 
 		// replaces the scene now
