@@ -25,8 +25,7 @@ public class GameManager : MonoBehaviour {
 
 		//a level reached from a finish or a pause runs again
 		Time.timeScale = 1;
-		GameObject adds = new GameObject ("ads");
-		adds.AddComponent <gecis>(); 
+		new GameObject ("ads").AddComponent <gecis>(); 
 	
 	
 		//find the pause panel and deactive
@@ -34,7 +33,7 @@ public class GameManager : MonoBehaviour {
 		pausePanel.SetActive (false);
 
 		//get level number
-		levelNumber = Application.loadedLevelName.ToString();
+		levelNumber = Application.loadedLevelName;
 		levelNumber = levelNumber.Replace("level",string.Empty);
 	
 		//find the score text game object and assign a variable
@@ -50,7 +49,7 @@ public class GameManager : MonoBehaviour {
 		killedZombieText = GameObject.Find ("Canvas/zombie").GetComponent<Text> ();
       
 		//show level number
-		levelText.text = "Level : " + levelNumber.ToString();
+		levelText.text = "Level : " + levelNumber;
      
 		//invoke disable notice method
 		Invoke("DisableNotice",3);
