@@ -1,4 +1,4 @@
-// The game's jobs, each through the example's scenes. The engine's state is static: these run one at a time.
+// The game, scene by scene, through the example's scenes. The engine's state is static: these run one at a time.
 using System.Linq;
 using GoogleMobileAds.Api;
 using GoogleMobileAds.Common;
@@ -7,11 +7,11 @@ using UnityEngine.UI;
 using Xunit;
 using Object = UnityEngine.Object;
 
-public class JobTests
+public class GameTests
 {
-	static JobTests() => Scenes.Register();
+	static GameTests() => Scenes.Register();
 
-	public JobTests()
+	public GameTests()
 	{
 		PlayerPrefs.DeleteAll();
 		Time.timeScale = 1;
